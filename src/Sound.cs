@@ -1,0 +1,33 @@
+using UnityEngine;
+
+public class Sound : MonoBehaviour
+{
+    public AudioSource audio;
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+
+    /// <summary>
+    /// Volume 1 restores all game sound through the global AudioListener.
+    /// </summary>
+    public void PlaySound()
+    {
+        audio.Play();
+        AudioListener.volume = 1f;
+    }
+
+    public void StopSound()
+    {
+        // Plays the clip before muting, so it is silenced too.
+        audio.Play();
+        AudioListener.volume = 0f;
+    }
+}
