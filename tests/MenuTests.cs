@@ -36,11 +36,9 @@ public class MenuTests
         Play.From("LevelSelect");
         Play.Run("click Domeni." + button);
         Assert.Equal(nr, PlayerPrefs.GetInt("nr"));
-        for (int frame = 0; frame < 300 && SceneManager.activeScene == "LevelSelect"; frame++)
-        {
-            Engine.RunFrame();
-        }
+        Play.Run("wait 5");
         Assert.Equal("Game", SceneManager.activeScene);
+        Assert.Null(Object.FindObjectOfType<Fader>());
     }
 
     [Fact]
