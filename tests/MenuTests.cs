@@ -6,13 +6,14 @@ using Xunit;
 public class MenuTests
 {
     [Theory]
-    [InlineData("MainMenu.LevelSelet", "LevelSelect")]
-    [InlineData("MainMenu.Options", "Options")]
-    public void MainMenuButtonsFadeToTheirScene(string button, string scene)
+    [InlineData("MainMenu", "MainMenu.LevelSelet", "LevelSelect")]
+    [InlineData("MainMenu", "MainMenu.Options", "Options")]
+    [InlineData("Options", "Option.About", "About")]
+    public void MenuButtonsFadeToTheirScene(string from, string button, string scene)
     {
-        Play.From("MainMenu");
+        Play.From(from);
         Play.Run("click " + button);
-        Assert.Equal("MainMenu", SceneManager.activeScene);
+        Assert.Equal(from, SceneManager.activeScene);
         Play.Run("wait 5");
         Assert.Equal(scene, SceneManager.activeScene);
         Assert.Null(Object.FindObjectOfType<Fader>());
@@ -100,14 +101,6 @@ public class PanelTests
         Play.Run("key Escape", "wait 0.1", "click Pause.Quit", "wait 5");
         Assert.Equal("MainMenu", SceneManager.activeScene);
         Assert.Null(Object.FindObjectOfType<Fader>());
-    }
-
-    [Fact]
-    public void OptionsAboutFadesToAbout()
-    {
-        Play.From("Options");
-        Play.Run("click Option.About", "wait 5");
-        Assert.Equal("About", SceneManager.activeScene);
     }
 
     [Fact]
