@@ -47,7 +47,7 @@ namespace UnityEngine
         // Keeps the object through the next scene loads.
         public static void DontDestroyOnLoad(Object obj)
         {
-            ((obj as Component)?.gameObject ?? (GameObject)obj).keepOnLoad = true;
+            ((GameObject)obj).keepOnLoad = true;
         }
     }
 
@@ -81,7 +81,6 @@ namespace UnityEngine
         {
             T component = new T();
             component.gameObject = this;
-            component.name = name;
             components.Add(component);
             return component;
         }
