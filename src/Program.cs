@@ -36,14 +36,13 @@ public class Program : MonoBehaviour
     public Text domeniul;
 
     /// <summary>
-    /// Words already played in this session. It is indexed by contor, so it can hold at most 50
-    /// entries.
+    /// Words already played in this session, in the order they were loaded.
     /// </summary>
-    public string[] cuvfolosite = new string[50];
+    public List<string> cuvfolosite = new List<string>();
 
     /// <summary>
-    /// Counts the words loaded in this session. It is both the next free slot in cuvfolosite and
-    /// the value compared with the word-list length to decide the win.
+    /// Counts the words loaded in this session. It equals the number of entries in cuvfolosite and
+    /// is the value compared with the word-list length to decide the win.
     /// </summary>
     public int contor;
 
@@ -142,7 +141,7 @@ public class Program : MonoBehaviour
 
                     string filePath = Path.Combine(Application.streamingAssetsPath, "istorie.txt");
 
-                    List<string> lines = File.ReadAllLines(filePath).ToList();
+                    List<string> lines = File.ReadAllLines(filePath).Distinct().ToList();
 
                     int countStreet = lines.Count();
                     System.Random random = new System.Random();
@@ -151,8 +150,9 @@ public class Program : MonoBehaviour
                     int ct = random.Next(0, countStreet);
 
                     cuvant = lines.Skip(ct).First();
-                    // contor equals the line count only after every line of the file has been
-                    // played once in this session, so that is when the win screen appears.
+                    // A word listed twice counts once. contor equals the word count only after
+                    // every word of the file has been played once in this session, so that is
+                    // when the win screen appears.
                     if (contor == countStreet)
                     {
                         Win.SetActive(true);
@@ -161,7 +161,7 @@ public class Program : MonoBehaviour
                     {
 
                         // Draws again until the word is not in cuvfolosite, so no word repeats
-                        // within a session. Array Contains compares strings by value.
+                        // within a session. Contains compares strings by value.
                         while (ok == false)
                         {
                             if (cuvfolosite.Contains(cuvant))
@@ -180,7 +180,7 @@ public class Program : MonoBehaviour
                         ok = false;
                         // Records the new word and moves contor on, which is what the win check
                         // counts.
-                        cuvfolosite[contor] = cuvant;
+                        cuvfolosite.Add(cuvant);
                         contor++;
                     }
 
@@ -193,7 +193,7 @@ public class Program : MonoBehaviour
 
                     string filePath = Path.Combine(Application.streamingAssetsPath, "sport.txt");
 
-                    List<string> lines = File.ReadAllLines(filePath).ToList();
+                    List<string> lines = File.ReadAllLines(filePath).Distinct().ToList();
 
                     int countStreet = lines.Count();
                     System.Random random = new System.Random();
@@ -221,7 +221,7 @@ public class Program : MonoBehaviour
                             }
                         }
                         ok = false;
-                        cuvfolosite[contor] = cuvant;
+                        cuvfolosite.Add(cuvant);
                         contor++;
                     }
                 }
@@ -233,7 +233,7 @@ public class Program : MonoBehaviour
 
                     string filePath = Path.Combine(Application.streamingAssetsPath, "arta.txt");
 
-                    List<string> lines = File.ReadAllLines(filePath).ToList();
+                    List<string> lines = File.ReadAllLines(filePath).Distinct().ToList();
 
                     int countStreet = lines.Count();
                     System.Random random = new System.Random();
@@ -262,7 +262,7 @@ public class Program : MonoBehaviour
                             }
                         }
                         ok = false;
-                        cuvfolosite[contor] = cuvant;
+                        cuvfolosite.Add(cuvant);
                         contor++;
                     }
                 }
@@ -275,7 +275,7 @@ public class Program : MonoBehaviour
                     string filePath = Path.Combine(Application.streamingAssetsPath, "stiinte.txt");
 
                     Debug.Log(AppDomain.CurrentDomain.BaseDirectory);
-                    List<string> lines = File.ReadAllLines(filePath).ToList();
+                    List<string> lines = File.ReadAllLines(filePath).Distinct().ToList();
 
                     int countStreet = lines.Count();
                     System.Random random = new System.Random();
@@ -304,7 +304,7 @@ public class Program : MonoBehaviour
                             }
                         }
                         ok = false;
-                        cuvfolosite[contor] = cuvant;
+                        cuvfolosite.Add(cuvant);
                         contor++;
                     }
                 }

@@ -26,8 +26,8 @@ public class Sound : MonoBehaviour
 
     public void StopSound()
     {
-        // Plays the clip before muting, so it is silenced too.
-        audio.Play();
+        // Stops the clip and mutes all other game sound through the global AudioListener.
+        audio.Stop();
         AudioListener.volume = 0f;
     }
 }

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -95,6 +96,30 @@ public class GameTests
         Assert.False(Play.Named("Win").activeSelf);
         Solve(program);
         Play.Run("wait 1.1");
+        Assert.True(Play.Named("Win").activeSelf);
+    }
+
+    [Fact]
+    public void AListOfMoreThanFiftyWordsIsPlayedToTheWin()
+    {
+        Program program = Play.Words(Enumerable.Range(0, 51)
+            .Select(i => "mot" + (char)('a' + i / 26) + (char)('a' + i % 26)).ToArray());
+        for (int i = 0; i < 51; i++)
+        {
+            Solve(program);
+            Play.Run("wait 1.1");
+        }
+        Assert.Equal(51, program.contor);
+        Assert.True(Play.Named("Win").activeSelf);
+    }
+
+    [Fact]
+    public async Task AWordListedTwiceIsPlayedOnce()
+    {
+        Program program = Play.Words("tester", "tester");
+        Solve(program);
+        Task play = Task.Run(() => Play.Run("wait 1.1"));
+        Assert.Same(play, await Task.WhenAny(play, Task.Delay(10000)));
         Assert.True(Play.Named("Win").activeSelf);
     }
 

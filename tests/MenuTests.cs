@@ -107,10 +107,13 @@ public class PanelTests
     public void StopSoundMutesAndPlaySoundRestores()
     {
         Play.From("Options");
-        Play.Run("click Sound.StopSound");
+        AudioSource audio = Object.FindObjectOfType<Sound>().audio;
+        Play.Run("click Sound.PlaySound", "click Sound.StopSound");
         Assert.Equal(0f, AudioListener.volume);
+        Assert.False(audio.isPlaying);
         Play.Run("click Sound.PlaySound");
         Assert.Equal(1f, AudioListener.volume);
+        Assert.True(audio.isPlaying);
     }
 
     [Fact]

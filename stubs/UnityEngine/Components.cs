@@ -12,6 +12,11 @@ namespace UnityEngine
         {
             isPlaying = true;
         }
+
+        public void Stop()
+        {
+            isPlaying = false;
+        }
     }
 
     public static class AudioListener
