@@ -143,17 +143,17 @@ public class Program : MonoBehaviour
 
                     List<string> lines = File.ReadAllLines(filePath).Distinct().ToList();
 
-                    int countStreet = lines.Count();
+                    int wordCount = lines.Count();
                     System.Random random = new System.Random();
                     // Random.Next excludes the upper bound, so ct is always a valid line index
                     // when the file has at least one line.
-                    int ct = random.Next(0, countStreet);
+                    int ct = random.Next(0, wordCount);
 
                     cuvant = lines.Skip(ct).First();
                     // A word listed twice counts once. contor equals the word count only after
                     // every word of the file has been played once in this session, so that is
                     // when the win screen appears.
-                    if (contor == countStreet)
+                    if (contor == wordCount)
                     {
                         Win.SetActive(true);
                     }
@@ -167,7 +167,7 @@ public class Program : MonoBehaviour
                             if (cuvfolosite.Contains(cuvant))
                             {
                                 ok = false;
-                                ct = random.Next(0, countStreet);
+                                ct = random.Next(0, wordCount);
 
                                 cuvant = lines.Skip(ct).First();
                             }
@@ -195,13 +195,13 @@ public class Program : MonoBehaviour
 
                     List<string> lines = File.ReadAllLines(filePath).Distinct().ToList();
 
-                    int countStreet = lines.Count();
+                    int wordCount = lines.Count();
                     System.Random random = new System.Random();
-                    int ct = random.Next(0, countStreet);
+                    int ct = random.Next(0, wordCount);
 
                     cuvant = lines.Skip(ct).First();
 
-                    if (contor == countStreet)
+                    if (contor == wordCount)
                     {
                         Win.SetActive(true);
                     }
@@ -211,7 +211,7 @@ public class Program : MonoBehaviour
                             if (cuvfolosite.Contains(cuvant))
                             {
                                 ok = false;
-                                ct = random.Next(0, countStreet);
+                                ct = random.Next(0, wordCount);
 
                                 cuvant = lines.Skip(ct).First();
                             }
@@ -235,13 +235,13 @@ public class Program : MonoBehaviour
 
                     List<string> lines = File.ReadAllLines(filePath).Distinct().ToList();
 
-                    int countStreet = lines.Count();
+                    int wordCount = lines.Count();
                     System.Random random = new System.Random();
-                    int ct = random.Next(0, countStreet);
+                    int ct = random.Next(0, wordCount);
 
                     cuvant = lines.Skip(ct).First();
 
-                    if (contor == countStreet)
+                    if (contor == wordCount)
                     {
                         Win.SetActive(true);
                     }
@@ -252,7 +252,7 @@ public class Program : MonoBehaviour
                             if (cuvfolosite.Contains(cuvant))
                             {
                                 ok = false;
-                                ct = random.Next(0, countStreet);
+                                ct = random.Next(0, wordCount);
 
                                 cuvant = lines.Skip(ct).First();
                             }
@@ -277,13 +277,13 @@ public class Program : MonoBehaviour
                     Debug.Log(AppDomain.CurrentDomain.BaseDirectory);
                     List<string> lines = File.ReadAllLines(filePath).Distinct().ToList();
 
-                    int countStreet = lines.Count();
+                    int wordCount = lines.Count();
                     System.Random random = new System.Random();
-                    int ct = random.Next(0, countStreet);
+                    int ct = random.Next(0, wordCount);
 
                     cuvant = lines.Skip(ct).First();
 
-                    if (contor == countStreet)
+                    if (contor == wordCount)
                     {
                         Win.SetActive(true);
                     }
@@ -294,7 +294,7 @@ public class Program : MonoBehaviour
                             if (cuvfolosite.Contains(cuvant))
                             {
                                 ok = false;
-                                ct = random.Next(0, countStreet);
+                                ct = random.Next(0, wordCount);
 
                                 cuvant = lines.Skip(ct).First();
                             }
